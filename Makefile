@@ -6,7 +6,7 @@ bin/DogCronus.dll: src/DogCronus.cs
 test: bin/DogCronus.dll
 	$(MCS) -out:bin/Test.exe src/DogCronus.cs test/Test.cs && mono bin/Test.exe
 
-example:
-	mkdir -p bin && $(MCS) -out:bin/Example.exe src/DogCronus.cs example/Example.cs && mono bin/Example.exe
+example: bin/DogCronus.dll
+	$(MCS) -out:bin/Example.exe src/DogCronus.cs example/Example.cs && mono bin/Example.exe
 
 .PHONY: test example
